@@ -125,7 +125,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace Obsalin
                     string digitFrom = StringHelper.GetBetween(format, "#{", ":");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] valueInitials = FilterPhoneInitial.Text.Split(new[] { ".," }, StringSplitOptions.None);
+                        string[] valueInitials = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
                         var filterInitial = new List<string>();
                         foreach (var valueInitial in valueInitials)
                         {
