@@ -131,6 +131,8 @@ namespace Obsalin
             {
                 var msg = string.Format("btnOK_Click(step:{0}) : {1}", step, ex.Message);
                 App.Debug(msg, "Error");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, msg, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -100,9 +100,12 @@ namespace Scraper.Tests
             {
                 Get<TextBox>(form, "IntervalListMin").Text = "abc";
                 Get<TextBox>(form, "IntervalDetailMax").Text = "9";
+                var closeMessageBox = new Timer { Interval = 100 };
+                closeMessageBox.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f != form) { f.Close(); break; } };
+                closeMessageBox.Start();
                 Console.SetError(error);
                 try { Get<Button>(form, "btnOK").PerformClick(); }
-                finally { Console.SetError(stderr); }
+                finally { Console.SetError(stderr); closeMessageBox.Dispose(); }
             }
             Assert.Contains("btnOK_Click(step:3) : ", error.ToString());
             Assert.Equal(1, session.Cfg.IntervalListMin);
