@@ -303,7 +303,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmMotorssouqComSetting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.FrmIndonesiaypComSetting_Load);
+            this.Load += new System.EventHandler(this.FrmMotorssouqComSetting_Load);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.TabFilters.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);

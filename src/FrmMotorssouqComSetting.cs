@@ -65,7 +65,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmIndonesiaypComSetting_Load(object sender, EventArgs e)
+        private void FrmMotorssouqComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
