@@ -22,17 +22,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblIntervalListTo = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblIntervalNextPageTo = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblIntervalDetailTo = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.BtnReset = new Sunny.UI.UISymbolButton();
@@ -70,17 +70,17 @@ namespace Obsalin
             this.TabOptions.Controls.Add(this.LblInterval);
             this.TabOptions.Controls.Add(this.LblIntervalList);
             this.TabOptions.Controls.Add(this.IntervalListMin);
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.LblIntervalListTo);
             this.TabOptions.Controls.Add(this.IntervalListMax);
             this.TabOptions.Controls.Add(this.LblSecond1);
             this.TabOptions.Controls.Add(this.LblIntervalNextPage);
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.LblIntervalNextPageTo);
             this.TabOptions.Controls.Add(this.IntervalNextPageMax);
             this.TabOptions.Controls.Add(this.LblSecond2);
             this.TabOptions.Controls.Add(this.LblIntervalDetail);
             this.TabOptions.Controls.Add(this.IntervalDetailMin);
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.LblIntervalDetailTo);
             this.TabOptions.Controls.Add(this.IntervalDetailMax);
             this.TabOptions.Controls.Add(this.LblSecond3);
             this.TabOptions.Controls.Add(this.BtnReset);
@@ -195,12 +195,12 @@ namespace Obsalin
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(60, 23);
             // 
-            // uiLabel11
+            // LblIntervalListTo
             // 
-            this.uiLabel11.AutoSize = true;
-            this.uiLabel11.Location = new System.Drawing.Point(205, 268);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Text = "-";
+            this.LblIntervalListTo.AutoSize = true;
+            this.LblIntervalListTo.Location = new System.Drawing.Point(205, 268);
+            this.LblIntervalListTo.Name = "LblIntervalListTo";
+            this.LblIntervalListTo.Text = "-";
             // 
             // IntervalListMax
             // 
@@ -226,12 +226,12 @@ namespace Obsalin
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(60, 23);
             // 
-            // uiLabel7
+            // LblIntervalNextPageTo
             // 
-            this.uiLabel7.AutoSize = true;
-            this.uiLabel7.Location = new System.Drawing.Point(205, 298);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Text = "-";
+            this.LblIntervalNextPageTo.AutoSize = true;
+            this.LblIntervalNextPageTo.Location = new System.Drawing.Point(205, 298);
+            this.LblIntervalNextPageTo.Name = "LblIntervalNextPageTo";
+            this.LblIntervalNextPageTo.Text = "-";
             // 
             // IntervalNextPageMax
             // 
@@ -257,12 +257,12 @@ namespace Obsalin
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(60, 23);
             // 
-            // uiLabel1
+            // LblIntervalDetailTo
             // 
-            this.uiLabel1.AutoSize = true;
-            this.uiLabel1.Location = new System.Drawing.Point(205, 328);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Text = "-";
+            this.LblIntervalDetailTo.AutoSize = true;
+            this.LblIntervalDetailTo.Location = new System.Drawing.Point(205, 328);
+            this.LblIntervalDetailTo.Name = "LblIntervalDetailTo";
+            this.LblIntervalDetailTo.Text = "-";
             // 
             // IntervalDetailMax
             // 
