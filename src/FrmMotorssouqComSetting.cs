@@ -74,8 +74,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -191,8 +190,7 @@ namespace Obsalin
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && 
                     !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string format = PhoneFormat.Text;
-                    string digitFrom = StringHelper.GetBetween(format, "#{", ":");
+                    string digitFrom = StringHelper.GetBetween(PhoneFormat.Text, "#{", ":");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] valueInitials = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
